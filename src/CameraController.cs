@@ -1,6 +1,11 @@
 using UnityEngine;
 [System.Serializable]
 public partial class CameraController : MonoBehaviour {
+	public GameObject cameraTarget;
+	public float smoothTime, cameraHeight;
+	public bool cameraFollowX, cameraFollowY, cameraFollowHeight;
+	Vector2 velocity;
+	Transform thisTransform;
 	public CameraController () {
 		smoothTime = 0.1f;
 		cameraFollowX = true;
