@@ -19,34 +19,34 @@ public partial class CameraController : MonoBehaviour {
 	
 	public void Update () {
 		float targetX;
-		Vector3 vector32;
+		Vector3 positionX;
 		float targetY;
-		Vector3 vector33;
+		Vector3 positionY;
 		float targetHeight;
-		Vector3 vector34;
+		Vector3 positionHeight;
 		if (cameraFollowX) {
 			// velocity.x carries SmoothDamp's speed across frames; resetting it each frame would
 			// lose the easing.
 			targetX = Mathf.SmoothDamp(thisTransform.position.x, cameraTarget.transform.position.x, ref this.velocity.x, smoothTime);
-			vector32 = thisTransform.position;
-			vector32.x = targetX;
-			thisTransform.position = vector32;
+			positionX = thisTransform.position;
+			positionX.x = targetX;
+			thisTransform.position = positionX;
 		}
 		
 		if (cameraFollowY) {
 			targetY = Mathf.SmoothDamp(thisTransform.position.y, cameraTarget.transform.position.y, ref this.velocity.y, smoothTime);
-			vector33 = thisTransform.position;
-			vector33.y = targetY;
-			thisTransform.position = vector33;
+			positionY = thisTransform.position;
+			positionY.y = targetY;
+			thisTransform.position = positionY;
 		}
 		
 		// Fixed height applies only while vertical following is off, and snaps instantly each
 		// frame instead of smoothing.
 		if ((!cameraFollowY && cameraFollowHeight)) {
 			targetHeight = cameraHeight;
-			vector34 = GetComponent<Camera> ().transform.position;
-			vector34.y = targetHeight;
-			GetComponent<Camera> ().transform.position = vector34;
+			positionHeight = GetComponent<Camera> ().transform.position;
+			positionHeight.y = targetHeight;
+			GetComponent<Camera> ().transform.position = positionHeight;
 		}
 	}
 }
