@@ -22,19 +22,18 @@ public partial class CameraController : MonoBehaviour {
 		Vector3 positionX;
 		float targetY;
 		Vector3 positionY;
-		float targetHeight;
 		Vector3 positionHeight;
 		if (cameraFollowX) {
 			// velocity.x carries SmoothDamp's speed across frames; resetting it each frame would
 			// lose the easing.
-			targetX = Mathf.SmoothDamp(thisTransform.position.x, cameraTarget.transform.position.x, ref this.velocity.x, smoothTime);
+			targetX = Mathf.SmoothDamp(thisTransform.position.x, cameraTarget.transform.position.x, ref velocity.x, smoothTime);
 			positionX = thisTransform.position;
 			positionX.x = targetX;
 			thisTransform.position = positionX;
 		}
 		
 		if (cameraFollowY) {
-			targetY = Mathf.SmoothDamp(thisTransform.position.y, cameraTarget.transform.position.y, ref this.velocity.y, smoothTime);
+			targetY = Mathf.SmoothDamp(thisTransform.position.y, cameraTarget.transform.position.y, ref velocity.y, smoothTime);
 			positionY = thisTransform.position;
 			positionY.y = targetY;
 			thisTransform.position = positionY;
@@ -42,10 +41,9 @@ public partial class CameraController : MonoBehaviour {
 		
 		// Fixed height applies only while vertical following is off, and snaps instantly each
 		// frame instead of smoothing.
-		if ((!cameraFollowY && cameraFollowHeight)) {
-			targetHeight = cameraHeight;
+		if (!cameraFollowY && cameraFollowHeight) {
 			positionHeight = GetComponent<Camera> ().transform.position;
-			positionHeight.y = targetHeight;
+			positionHeight.y = cameraHeight;
 			GetComponent<Camera> ().transform.position = positionHeight;
 		}
 	}
