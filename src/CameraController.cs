@@ -1,6 +1,6 @@
 using UnityEngine;
 [System.Serializable]
-public partial class CameraController : MonoBehaviour {
+public class CameraController : MonoBehaviour {
 	public GameObject cameraTarget;
 	public float smoothTime, cameraHeight;
 	public bool cameraFollowX, cameraFollowY, cameraFollowHeight;
